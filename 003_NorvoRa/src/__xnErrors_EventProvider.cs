@@ -122,7 +122,7 @@ namespace NorvoRa
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic).Invoke((object) this, null);
             global::System.GC.SuppressFinalize((object) this);
         }
     }

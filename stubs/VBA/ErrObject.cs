@@ -1,0 +1,8 @@
+// Stand-in for the VBA type library's ErrObject interface (the VBA Err object), which is not
+// available here. It only lets 003's Monitoring signatures compile; nothing calls a member.
+namespace VBA
+{
+    public interface ErrObject
+    {
+    }
+}
