@@ -65,16 +65,17 @@ namespace Tests
         }
 
         [Theory, MemberData(nameof(Parts))]
-        public void DisposeLeavesTheSinksAdvised(string part)
+        public void DisposeUnadvisesEverySink(string part)
         {
             var host = new Hosted(part);
             var calls = new Calls();
+            host.Add(host.Handler(calls));
             host.Add(host.Handler(calls));
 
             ((IDisposable) host.Provider).Dispose();
             host.Fire();
 
-            Assert.Equal(1, calls.Count);
+            Assert.Equal(0, calls.Count);
         }
 
         public sealed class Calls

@@ -161,11 +161,32 @@ namespace ConceptComTimeSurvey
 
         public void Dispose()
         {
-            // Runs the base Object finalizer through reflection and then suppresses finalization,
-            // so Dispose never unadvises any sink. Connections made through add_ChangeRilRight
-            // stay advised until each handler is removed.
+            // Runs this provider's finalizer through reflection, which unadvises every sink and
+            // releases the connection point, and then suppresses finalization so it runs once.
             typeof(object).GetMethod("Finalize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             global::System.GC.SuppressFinalize(this);
+        }
+
+        ~__cptTimeSurveyQty_EventProvider()
+        {
+            global::System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint == null)
+                    return;
+                int count = this.m_aEventSinkHelpers.Count;
+                for (int index = 0; index < count; ++index)
+                    this.m_ConnectionPoint.Unadvise(((__cptTimeSurveyQty_SinkHelper)this.m_aEventSinkHelpers[index]).m_dwCookie);
+                global::System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+            }
+            catch (global::System.Exception)
+            {
+                // The source may already be gone; a finalizer has no caller to report that to.
+            }
+            finally
+            {
+                global::System.Threading.Monitor.Exit(this);
+            }
         }
     }
 

@@ -1,6 +1,7 @@
 namespace WelraVan
 {
     using System;
+    using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Threading;
@@ -405,12 +406,38 @@ namespace WelraVan
         }
 
         /// <summary>
-        /// Dispose only suppresses finalization. It does not unadvise sinks or release the
-        /// connection point; those happen only when the last handler is removed.
+        /// Dispose runs the finalizer, which unadvises every sink and releases the connection
+        /// point, and then suppresses finalization so that cleanup runs once.
         /// </summary>
         public void Dispose()
         {
+            typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
+        }
+
+        ~__xnDialogs_EventProvider()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        this.m_ConnectionPoint.Unadvise(((__xnDialogs_SinkHelper) this.m_aEventSinkHelpers[i]).m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+                // The source may already be gone; a finalizer has no caller to report that to.
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
         }
 
         /// <summary>
@@ -736,7 +763,33 @@ namespace WelraVan
 
         public void Dispose()
         {
+            typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
+        }
+
+        ~__xnTimer_EventProvider()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        this.m_ConnectionPoint.Unadvise(((__xnTimer_SinkHelper) this.m_aEventSinkHelpers[i]).m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+                // The source may already be gone; a finalizer has no caller to report that to.
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
         }
 
         private void Init()

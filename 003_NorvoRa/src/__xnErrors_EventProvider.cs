@@ -125,6 +125,34 @@ namespace NorvoRa
             typeof(object).GetMethod("Finalize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic).Invoke((object) this, null);
             global::System.GC.SuppressFinalize((object) this);
         }
+
+        /// <summary>
+        /// The cleanup that Dispose runs: unadvises every sink and releases the connection point.
+        /// </summary>
+        ~__xnErrors_EventProvider()
+        {
+            global::System.Threading.Monitor.Enter((object) this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
+                    {
+                        this.m_ConnectionPoint.Unadvise(((global::NorvoRa.__xnErrors_SinkHelper) this.m_aEventSinkHelpers[index]).m_dwCookie);
+                    }
+                    global::System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+                }
+            }
+            catch (global::System.Exception)
+            {
+                // The source may already be gone; a finalizer has no caller to report that to.
+            }
+            finally
+            {
+                global::System.Threading.Monitor.Exit((object) this);
+            }
+        }
     }
 }
 
