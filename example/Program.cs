@@ -7,41 +7,41 @@ using NorvoRa;
 using Stubs;
 using WelraVan;
 
-// 003: xnErrors OnError, two handlers, then one.
+// NorvoRa: xnErrors OnError, two handlers, then one.
 var errors = new ComEventSource(typeof(__xnErrors));
 var errorEvents = errors.CreateEventProvider<__xnErrors_Event>();
 __xnErrors_OnErrorEventHandler first = (number, description, source, helpFile, helpContext, lastDllError) =>
-    Console.WriteLine($"003 OnError, first handler: {number} '{description}' from '{source}'");
+    Console.WriteLine($"NorvoRa OnError, first handler: {number} '{description}' from '{source}'");
 __xnErrors_OnErrorEventHandler second = (number, description, source, helpFile, helpContext, lastDllError) =>
-    Console.WriteLine($"003 OnError, second handler: {number} '{description}' from '{source}'");
+    Console.WriteLine($"NorvoRa OnError, second handler: {number} '{description}' from '{source}'");
 errorEvents.OnError += first;
 errorEvents.OnError += second;
 errors.Fire(typeof(__xnErrors), 1, 5, "Invalid procedure call", "Module1.Main", "", 0, 0);
 errorEvents.OnError -= first;
-Console.WriteLine("003 first handler removed");
+Console.WriteLine("NorvoRa first handler removed");
 errors.Fire(typeof(__xnErrors), 1, 9, "Subscript out of range", "Module2.Load", "", 0, 0);
 
-// 002: the timer and the dialog events.
+// WelraVan: the timer and the dialog events.
 var timer = new ComEventSource(typeof(__xnTimer));
-timer.CreateEventProvider<__xnTimer_Event>().add_OnTimer(() => Console.WriteLine("002 OnTimer"));
+timer.CreateEventProvider<__xnTimer_Event>().add_OnTimer(() => Console.WriteLine("WelraVan OnTimer"));
 timer.Fire(typeof(__xnTimer), 1);
 
 var dialogs = new ComEventSource(typeof(__xnDialogs));
 var dialogEvents = dialogs.CreateEventProvider<__xnDialogs_Event>();
 dialogEvents.add_DialogOK((ref bool bCancel) =>
 {
-    Console.WriteLine($"002 DialogOK, handler gets bCancel={bCancel} and sets it");
+    Console.WriteLine($"WelraVan DialogOK, handler gets bCancel={bCancel} and sets it");
     bCancel = true;
 });
-dialogEvents.add_FileChange(hDlg => Console.WriteLine($"002 FileChange, hDlg={hDlg}"));
+dialogEvents.add_FileChange(hDlg => Console.WriteLine($"WelraVan FileChange, hDlg={hDlg}"));
 object[] dialogOK = { false };
 dialogs.Fire(typeof(__xnDialogs), 5, dialogOK);
-Console.WriteLine($"002 DialogOK, the source reads back bCancel={dialogOK[0]}");
+Console.WriteLine($"WelraVan DialogOK, the source reads back bCancel={dialogOK[0]}");
 dialogs.Fire(typeof(__xnDialogs), 3, 4242);
 
-// 001: ChangeRilRight, fired twice.
+// ConceptComTimeSurvey: ChangeRilRight, fired twice.
 var survey = new ComEventSource(typeof(__cptTimeSurveyQty));
 int changes = 0;
-survey.CreateEventProvider<__cptTimeSurveyQty_Event>().add_ChangeRilRight(() => Console.WriteLine($"001 ChangeRilRight #{++changes}"));
+survey.CreateEventProvider<__cptTimeSurveyQty_Event>().add_ChangeRilRight(() => Console.WriteLine($"ConceptComTimeSurvey ChangeRilRight #{++changes}"));
 survey.Fire(typeof(__cptTimeSurveyQty), 1);
 survey.Fire(typeof(__cptTimeSurveyQty), 1);

@@ -15,7 +15,7 @@ namespace Tests
 
     public class ProviderErrorPathTests
     {
-        public static TheoryData<string> Parts => new TheoryData<string> { "001", "002 dialogs", "002 timer", "003" };
+        public static TheoryData<string> Parts => new TheoryData<string> { "ConceptComTimeSurvey", "WelraVan dialogs", "WelraVan timer", "NorvoRa" };
 
         [Theory, MemberData(nameof(Parts))]
         public void AddOnASourceWithoutTheConnectionPointThrowsItsComException(string part)
@@ -105,9 +105,9 @@ namespace Tests
                 string name;
                 (events, name, this.dispId, this.args) = part switch
                 {
-                    "001" => (typeof(__cptTimeSurveyQty_Event), "ChangeRilRight", 1, new object[0]),
-                    "002 dialogs" => (typeof(__xnDialogs_Event), "FolderChange", 4, new object[] { 7 }),
-                    "002 timer" => (typeof(__xnTimer_Event), "OnTimer", 1, new object[0]),
+                    "ConceptComTimeSurvey" => (typeof(__cptTimeSurveyQty_Event), "ChangeRilRight", 1, new object[0]),
+                    "WelraVan dialogs" => (typeof(__xnDialogs_Event), "FolderChange", 4, new object[] { 7 }),
+                    "WelraVan timer" => (typeof(__xnTimer_Event), "OnTimer", 1, new object[0]),
                     _ => (typeof(__xnErrors_Event), "OnError", 1, new object[] { 5, "d", "s", "f", 0, 0 }),
                 };
                 this.sourceInterface = events.GetCustomAttribute<ComEventInterfaceAttribute>().SourceInterface;
