@@ -26,7 +26,7 @@ namespace NorvoRa
             // stay equal to the Guid on __xnErrors, or FindConnectionPoint fails.
             global::System.Guid eventsGuid = new global::System.Guid(new byte[] { 49, 203, 52, 209, 227, 84, 38, 74, 155, 26, 203, 151, 228, 198, 2, 199 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
-            this.m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint) connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             // The list is rebuilt on every Init. This runs after the last remove nulled it, so a
             // resubscription starts with an empty list.
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
@@ -38,7 +38,7 @@ namespace NorvoRa
             {
                 // Add and remove lock the provider itself, so Init, Advise and list edits from
                 // different threads do not interleave.
-                global::System.Threading.Monitor.Enter((object) this);
+                global::System.Threading.Monitor.Enter(this);
                 try
                 {
                     if (this.m_ConnectionPoint == null)
@@ -49,19 +49,19 @@ namespace NorvoRa
                     int cookie = 0;
                     // Advise comes before storing the cookie and delegate. If Advise throws, the
                     // sink is never added to the list, and the lock is still released by finally.
-                    this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
                     sinkHelper.m_OnErrorDelegate = value;
-                    this.m_aEventSinkHelpers.Add((object) sinkHelper);
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
-                    global::System.Threading.Monitor.Exit((object) this);
+                    global::System.Threading.Monitor.Exit(this);
                 }
             }
             remove
             {
-                global::System.Threading.Monitor.Enter((object) this);
+                global::System.Threading.Monitor.Enter(this);
                 try
                 {
                     if (this.m_aEventSinkHelpers != null)
@@ -76,7 +76,7 @@ namespace NorvoRa
                                 // Matching uses delegate equality: the same method on the same
                                 // target. With duplicate subscriptions, each remove detaches only
                                 // the first matching sink.
-                                if (sinkHelper.m_OnErrorDelegate != null && sinkHelper.m_OnErrorDelegate.Equals((object) value))
+                                if (sinkHelper.m_OnErrorDelegate != null && sinkHelper.m_OnErrorDelegate.Equals(value))
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -87,7 +87,7 @@ namespace NorvoRa
                                     {
                                         break;
                                     }
-                                    global::System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+                                    global::System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                     this.m_ConnectionPoint = null;
                                     // Nulling both fields sends the next add back through Init,
                                     // which finds a fresh connection point.
@@ -102,7 +102,7 @@ namespace NorvoRa
                 }
                 finally
                 {
-                    global::System.Threading.Monitor.Exit((object) this);
+                    global::System.Threading.Monitor.Exit(this);
                 }
             }
         }
@@ -122,8 +122,8 @@ namespace NorvoRa
         /// </summary>
         public void Dispose()
         {
-            typeof(object).GetMethod("Finalize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic).Invoke((object) this, null);
-            global::System.GC.SuppressFinalize((object) this);
+            typeof(object).GetMethod("Finalize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            global::System.GC.SuppressFinalize(this);
         }
 
         /// <summary>
@@ -131,7 +131,7 @@ namespace NorvoRa
         /// </summary>
         ~__xnErrors_EventProvider()
         {
-            global::System.Threading.Monitor.Enter((object) this);
+            global::System.Threading.Monitor.Enter(this);
             try
             {
                 if (this.m_ConnectionPoint != null)
@@ -141,7 +141,7 @@ namespace NorvoRa
                     {
                         this.m_ConnectionPoint.Unadvise(((global::NorvoRa.__xnErrors_SinkHelper) this.m_aEventSinkHelpers[index]).m_dwCookie);
                     }
-                    global::System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+                    global::System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                 }
             }
             catch (global::System.Exception)
@@ -150,7 +150,7 @@ namespace NorvoRa
             }
             finally
             {
-                global::System.Threading.Monitor.Exit((object) this);
+                global::System.Threading.Monitor.Exit(this);
             }
         }
     }
