@@ -42,7 +42,6 @@ namespace ConceptComTimeSurvey
 
         private void Init()
         {
-            global::System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPointRef = null;
             // These sixteen bytes form the same identifier that the Guid attribute of
             // __cptTimeSurveyQty shows in string form; the two must stay equal.
             global::System.Guid eventsInterfaceId = new global::System.Guid(new byte[16]
@@ -67,8 +66,7 @@ namespace ConceptComTimeSurvey
             // FindConnectionPoint asks the container for the source of the events interface whose
             // id is built above. If that interface is not supported, it fails with a COM error and
             // no list is created.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out connectionPointRef);
-            this.m_ConnectionPoint = connectionPointRef;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out this.m_ConnectionPoint);
             // The sink list is created only after the connection point has been found, so a
             // non-null list always comes with a live connection point.
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
@@ -86,12 +84,10 @@ namespace ConceptComTimeSurvey
                 if (this.m_ConnectionPoint == null)
                     this.Init();
                 __cptTimeSurveyQty_SinkHelper surveyQtySinkHelper = new __cptTimeSurveyQty_SinkHelper();
-                int pdwCookie = 0;
                 // Advise registers one sink per handler, so the source calls ChangeRilRight on
                 // each helper separately. The cookie it returns is the only key Unadvise accepts
                 // later.
-                this.m_ConnectionPoint.Advise(surveyQtySinkHelper, out pdwCookie);
-                surveyQtySinkHelper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(surveyQtySinkHelper, out surveyQtySinkHelper.m_dwCookie);
                 // The delegate is set after Advise returns. If the source raises the event in
                 // between, the helper sees a null delegate and ignores the call.
                 surveyQtySinkHelper.m_ChangeRilRightDelegate = Handler;

@@ -21,12 +21,10 @@ namespace NorvoRa
         // Methods
         private void Init()
         {
-            global::System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
             // Interface id of the outgoing event interface, built from its 16-byte form. It must
             // stay equal to the Guid on __xnErrors, or FindConnectionPoint fails.
             global::System.Guid eventsGuid = new global::System.Guid(new byte[] { 49, 203, 52, 209, 227, 84, 38, 74, 155, 26, 203, 151, 228, 198, 2, 199 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
-            this.m_ConnectionPoint = connectionPoint;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out this.m_ConnectionPoint);
             // The list is rebuilt on every Init. This runs after the last remove nulled it, so a
             // resubscription starts with an empty list.
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
@@ -46,11 +44,9 @@ namespace NorvoRa
                         this.Init();
                     }
                     global::NorvoRa.__xnErrors_SinkHelper sinkHelper = new global::NorvoRa.__xnErrors_SinkHelper();
-                    int cookie = 0;
-                    // Advise comes before storing the cookie and delegate. If Advise throws, the
+                    // Advise returns the cookie before the delegate is stored. If Advise throws, the
                     // sink is never added to the list, and the lock is still released by finally.
-                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_OnErrorDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
                 }

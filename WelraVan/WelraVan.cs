@@ -256,11 +256,9 @@ namespace WelraVan
                 // handler is added to several events. Removal depends on this, because it
                 // unadvises exactly one cookie.
                 __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-                int pdwCookie = 0;
                 // Advise runs before the helper is added to the list. If Advise throws, the helper
                 // is never stored, and the finally block still releases the lock.
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 // The handler is set after Advise returns. An event raised by the source in that
                 // short window reaches a helper whose delegate is still null, and the null check
                 // in the helper drops it.
@@ -283,9 +281,7 @@ namespace WelraVan
                     this.Init();
                 }
                 __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DialogOKDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -305,9 +301,7 @@ namespace WelraVan
                     this.Init();
                 }
                 __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_FileChangeDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -327,9 +321,7 @@ namespace WelraVan
                     this.Init();
                 }
                 __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_FolderChangeDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -349,9 +341,7 @@ namespace WelraVan
                     this.Init();
                 }
                 __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_InitDialogDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -371,9 +361,7 @@ namespace WelraVan
                     this.Init();
                 }
                 __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_TypeChangeDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -393,9 +381,7 @@ namespace WelraVan
                     this.Init();
                 }
                 __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_WMCommandDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -449,9 +435,7 @@ namespace WelraVan
             // This GUID must match the Guid attribute on __xnDialogs, or the source returns no
             // matching connection point.
             Guid guid = new Guid("BE6D3CDF-6FC4-4360-AFD1-7F08ED56EAA9");
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint cp = null;
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out cp);
-            this.m_ConnectionPoint = cp;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             // A new list is created on every Init. Init runs only after the previous list was
             // nulled, so no live helpers are lost.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -747,11 +731,9 @@ namespace WelraVan
                     this.Init();
                 }
                 __xnTimer_SinkHelper helper = new __xnTimer_SinkHelper();
-                int pdwCookie = 0;
                 // The helper is stored only after Advise succeeds. The handler is set after
                 // Advise, so a tick in that window reaches a null delegate and is dropped.
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnTimerDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -797,9 +779,7 @@ namespace WelraVan
             // This GUID must match the Guid attribute on __xnTimer, or the source returns no
             // matching connection point.
             Guid guid = new Guid("18FA78EC-3EA7-4FCA-A0D1-63241F1AF8DE");
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint cp = null;
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out cp);
-            this.m_ConnectionPoint = cp;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
