@@ -114,16 +114,16 @@ namespace ConceptComTimeSurvey
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; ++index)
                 {
-                    __cptTimeSurveyQty_SinkHelper aEventSinkHelper = (__cptTimeSurveyQty_SinkHelper)this.m_aEventSinkHelpers[index];
+                    __cptTimeSurveyQty_SinkHelper sinkHelper = (__cptTimeSurveyQty_SinkHelper)this.m_aEventSinkHelpers[index];
                     // Matches by delegate equality and removes only the first matching sink. A
                     // handler added twice needs two removals, and each removal drops one advise
                     // cookie.
-                    if (aEventSinkHelper.m_ChangeRilRightDelegate != null && aEventSinkHelper.m_ChangeRilRightDelegate.Equals(Handler))
+                    if (sinkHelper.m_ChangeRilRightDelegate != null && sinkHelper.m_ChangeRilRightDelegate.Equals(Handler))
                     {
                         // Removes the helper before calling Unadvise, so the loop exits right
                         // after via break and never reads past the shortened list.
                         this.m_aEventSinkHelpers.RemoveAt(index);
-                        this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
                             // Releases the connection point only when the removed sink was the

@@ -1,5 +1,5 @@
-// One test per job: the part's own _Event interface, EventProvider and SinkHelper, joined as the
-// runtime joins them, on the stand-in event source from stubs/.
+// One test per event interface: the part's own _Event interface, EventProvider and SinkHelper,
+// joined as the runtime joins them, on the stand-in event source from stubs/.
 namespace Tests
 {
     using System;
@@ -12,7 +12,7 @@ namespace Tests
     using WelraVan;
     using Xunit;
 
-    public class JobTests
+    public class EventTests
     {
         [Fact]
         public void OnErrorReachesEachHandlerWithAllSixValuesAndNotARemovedOne()
@@ -104,14 +104,14 @@ namespace Tests
         [Fact]
         public void XnErrorsClassHasEveryInterfaceMemberWithTheSameDispId()
         {
-            foreach (Type face in new[] { typeof(_xnErrors), typeof(xnErrors) })
+            foreach (Type comInterface in new[] { typeof(_xnErrors), typeof(xnErrors) })
             {
-                InterfaceMapping map = typeof(xnErrorsClass).GetInterfaceMap(face);
+                InterfaceMapping map = typeof(xnErrorsClass).GetInterfaceMap(comInterface);
                 for (int i = 0; i < map.InterfaceMethods.Length; i++)
                 {
                     Assert.Equal(DispId(map.InterfaceMethods[i]), DispId(map.TargetMethods[i]));
                 }
-                foreach (PropertyInfo property in face.GetProperties())
+                foreach (PropertyInfo property in comInterface.GetProperties())
                 {
                     Assert.Equal(DispId(property), DispId(typeof(xnErrorsClass).GetProperty(property.Name)));
                 }

@@ -13,7 +13,7 @@ namespace Tests
     using WelraVan;
     using Xunit;
 
-    public class ProviderErrorPathTests
+    public class EventProviderRuleTests
     {
         public static TheoryData<string> Parts => new TheoryData<string> { "ConceptComTimeSurvey", "WelraVan dialogs", "WelraVan timer", "NorvoRa" };
 
